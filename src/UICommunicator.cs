@@ -23,7 +23,7 @@ public class UICommunicator : MonoBehaviour
         // Only the string "4" unlocks all stars; every other value is just logged.
         if (str == "4")
         {
-            Singleton<GameManager>.Instance.GetAllStars_FreeAd();//免广告
+            SingletonNoMono<GameManager>.Instance.GetAllStars_FreeAd();//免广告
         }
     }
     // 当手机按下返回键时
